@@ -2023,6 +2023,7 @@ namespace WindowsApplication15
 			
 			//This call is required by the Windows Form Designer.
 			InitializeComponent();
+			this.AutoScaleMode = AutoScaleMode.None;
 		}
 		#endregion
 		
