@@ -99,6 +99,24 @@ namespace WindowsApplication15.Tests
 		}
 
 		[Fact]
+		public void LaneChange_TheButtonsAndKeysMoveTheCarOneLaneATick()
+		{
+			Play();
+			Assert.True(form.ClientRectangle.Contains(form.Panel10.Bounds));
+			form.Button21.PerformClick();
+			Tick(form.Timer1);
+			Assert.Equal(152, form.Label14.Location.X);
+			Raise(form, typeof(Control), "OnKeyDown", new KeyEventArgs(Keys.D));
+			Tick(form.Timer1);
+			Assert.Equal(264, form.Label14.Location.X);
+			// A press towards the edge from the edge lane is dropped, not kept for later.
+			form.Button20.PerformClick();
+			Tick(form.Timer1);
+			Assert.False(form.CheckBox3.Checked);
+			Assert.Equal(264, form.Label14.Location.X);
+		}
+
+		[Fact]
 		public void Traffic_MovesFlagsAndRespawnsTheCars()
 		{
 			Play();
