@@ -2475,7 +2475,7 @@ namespace WindowsApplication15
 		{
 			if (TextBox1.Text != "")
 			{
-				if (Panel10.Location.X != 12)
+				if (Panel10.Location.X != 0)
 				{
 					this.Panel10.Location = new System.Drawing.Point(0, 52);
 					Panel10.BringToFront();

@@ -70,13 +70,15 @@ namespace WindowsApplication15.Tests
 		}
 
 		[Fact]
-		public void Game_WithAName_OpensTheGamePanelAndSavesTheName()
+		public void Game_WithAName_OpensAndClosesTheGamePanelAndSavesTheName()
 		{
 			form.Show();
 			form.TextBox1.Text = "Piet";
 			form.Button22.PerformClick();
 			Assert.Equal(new Point(0, 52), form.Panel10.Location);
 			Assert.Equal("Piet", File.ReadAllText("naam.txt"));
+			form.Button22.PerformClick();
+			Assert.Equal(new Point(500, 500), form.Panel10.Location);
 		}
 
 		[Fact]
