@@ -2545,13 +2545,12 @@ namespace WindowsApplication15
 		}
 		
 		/// <summary>
-		/// Unchecked means panel borders are removed and checked means they are restored. This
-		/// matches the "Geen randen" check box only if its initial state fits the panels'
+		/// Checked ("Geen randen") removes both panels' borders and unchecked restores their
 		/// FixedSingle default.
 		/// </summary>
 		private void CheckBox4_CheckedChanged(System.Object sender, System.EventArgs e)
 		{
-			if (!(CheckBox4.Checked))
+			if (CheckBox4.Checked)
 			{
 				Panel6.BorderStyle = System.Windows.Forms.BorderStyle.None;
 				Panel10.BorderStyle = System.Windows.Forms.BorderStyle.None;

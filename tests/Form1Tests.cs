@@ -219,6 +219,18 @@ namespace WindowsApplication15.Tests
 		}
 
 		[Fact]
+		public void GeenRanden_TickedRemovesBothPanelBorders()
+		{
+			form.Show();
+			form.CheckBox4.Checked = true;
+			Assert.Equal(BorderStyle.None, form.Panel6.BorderStyle);
+			Assert.Equal(BorderStyle.None, form.Panel10.BorderStyle);
+			form.CheckBox4.Checked = false;
+			Assert.Equal(BorderStyle.FixedSingle, form.Panel6.BorderStyle);
+			Assert.Equal(BorderStyle.FixedSingle, form.Panel10.BorderStyle);
+		}
+
+		[Fact]
 		public void WisHighscore_ResetsTheRecordAndItsHolder()
 		{
 			File.WriteAllText("high.txt", "30");
