@@ -13,7 +13,8 @@ namespace WindowsApplication15.Tests
 {
 	/// <summary>
 	/// Drives the real Form1 in a temporary working directory that holds copies of the shipped
-	/// data files and art. The timers' own ticks are switched off; each test ticks them by hand.
+	/// data files and art. Timer1 and Timer2 are switched off and no message loop runs, so the
+	/// timers tick only when a test ticks them by hand.
 	/// </summary>
 	public class Form1Tests : IDisposable
 	{
