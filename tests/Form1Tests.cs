@@ -3,7 +3,6 @@ using System.Drawing;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
-using WindowsApplication15;
 using Xunit;
 
 // WinForms under Mono wants one thread.
