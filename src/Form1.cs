@@ -2145,8 +2145,9 @@ namespace WindowsApplication15
 		{
 
             // This file is read twice per game tick, once for each label that shows the high-score
-            // holder. A missing highname.txt shows a message box and, on the second check, closes
-            // the form. The file must therefore exist before the form starts.
+            // holder. A missing highname.txt stops Timer1, so that its ticks stack no more boxes
+            // under the open one, shows a message box and, on the second check, closes the form.
+            // The file must therefore exist before the form starts.
             string path2 = "highname.txt";
             if (System.IO.File.Exists(path2))
             {
@@ -2156,6 +2157,7 @@ namespace WindowsApplication15
             }
             else
             {
+                Timer1.Enabled = false;
                 Microsoft.VisualBasic.Interaction.MsgBox("Unable to load name from highscore owner.", Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
                 
             }
@@ -2303,7 +2305,8 @@ namespace WindowsApplication15
 
             // back.txt is only re-read while the options panel is parked off-screen (Y = 500).
             // While the panel is open, the background buttons can change TextBox16 without the
-            // file value overwriting it each tick. If back.txt is missing, the form closes.
+            // file value overwriting it each tick. If back.txt is missing, Timer1 stops and the
+            // form closes.
             if ((Panel6.Location.Y == 500))
             {
                 string path1back = "back.txt";
@@ -2315,6 +2318,7 @@ namespace WindowsApplication15
                 }
                 else
                 {
+                    Timer1.Enabled = false;
                     Microsoft.VisualBasic.Interaction.MsgBox("back", Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
                     Close();
                 }

@@ -13,7 +13,7 @@ namespace WindowsApplication15.Tests
 	/// <summary>
 	/// Drives the real Form1 in a temporary working directory that holds copies of the shipped
 	/// data files and art. Timer1 and Timer2 are switched off and no message loop runs, so the
-	/// timers tick only when a test ticks them by hand.
+	/// timers tick only when a test ticks them by hand, save where a test shows a message box.
 	/// </summary>
 	public class Form1Tests : IDisposable
 	{
@@ -67,6 +67,32 @@ namespace WindowsApplication15.Tests
 			form.Show();
 			Assert.Equal("Jan", form.TextBox1.Text);
 			Assert.Equal("12.5", form.Label23.Text);
+		}
+
+		[Fact]
+		public void Start_WithoutTheHolderFile_ShowsOneMessageAtATime()
+		{
+			form.Show();
+			File.Delete("highname.txt");
+			form.Timer1.Enabled = true;
+			// Counts the message boxes open at once, puts the file back and closes them.
+			int most = 0;
+			var closer = new Timer { Interval = 300 };
+			closer.Tick += delegate
+			{
+				var boxes = new System.Collections.Generic.List<Form>();
+				foreach (Form open in Application.OpenForms)
+					if (open != form)
+						boxes.Add(open);
+				most = Math.Max(most, boxes.Count);
+				File.WriteAllText("highname.txt", "...");
+				foreach (Form box in boxes)
+					box.Close();
+			};
+			closer.Start();
+			Tick(form.Timer1);
+			closer.Stop();
+			Assert.Equal(1, most);
 		}
 
 		[Fact]
