@@ -2325,7 +2325,8 @@ namespace WindowsApplication15
             }
 			// TextBox16 holds the background choice as "0"–"3". Any other text leaves the current
 			// background unchanged. A new Bitmap is loaded from the working directory on every
-			// tick in which one of these matches.
+			// tick in which one of these matches, and the one it replaces is disposed.
+			System.Drawing.Image oldBack = this.Panel4.BackgroundImage;
 			if ((TextBox16.Text == "0"))
                 this.Panel4.BackgroundImage = new System.Drawing.Bitmap("standaard.jpg");
 			if ((TextBox16.Text == "1"))
@@ -2334,6 +2335,8 @@ namespace WindowsApplication15
 				this.Panel4.BackgroundImage = new System.Drawing.Bitmap("blauw.jpg");
 			if ((TextBox16.Text == "3"))
 				this.Panel4.BackgroundImage = new System.Drawing.Bitmap("maatje zeshondert.jpg");
+			if (this.Panel4.BackgroundImage != oldBack)
+				oldBack.Dispose();
 			if (Conversions.ToDouble(Label18.Text) > 60)
 			{
 				Timer2.Interval = 100;

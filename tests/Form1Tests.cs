@@ -230,6 +230,10 @@ namespace WindowsApplication15.Tests
 				Tick(form.Timer1);
 				Assert.Equal(new Bitmap(choice.Item3).GetPixel(0, 0), ((Bitmap)form.Panel4.BackgroundImage).GetPixel(0, 0));
 			}
+			// The image that each tick replaces is disposed.
+			Image shown = form.Panel4.BackgroundImage;
+			Tick(form.Timer1);
+			Assert.Throws<ArgumentException>(() => shown.Width);
 		}
 
 		[Fact]
