@@ -2598,6 +2598,10 @@ namespace WindowsApplication15
 			Timer1.Interval = 20;
 		}
 		
+		// One generator for both draws in Timer2_Tick. Two made back to back share a time seed
+		// and would always give the same lane and image number.
+		private System.Random random = new System.Random();
+
 		/// <summary>
 		/// Respawn and high-score step, run every Timer2.Interval ms. A flagged car is moved back
 		/// to Y = -60 in its own lane only when the random lane number in TextBox15 matches it: 1 →
@@ -2641,13 +2645,13 @@ namespace WindowsApplication15
 			
 			if (CheckBox1.Checked)
 			{
-				System.Random rnd = new System.Random();
+				System.Random rnd = random;
 				// Next(0, 5) returns 0–4. The upper bound is exclusive.
 				TextBox15.Text = rnd.Next(0, 5).ToString();
 			}
 			if (CheckBox1.Checked)
 			{
-				System.Random rnd = new System.Random();
+				System.Random rnd = random;
 				TextBox22.Text = rnd.Next(0, 5).ToString();
 			}
 
