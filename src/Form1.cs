@@ -2645,14 +2645,12 @@ namespace WindowsApplication15
 			
 			if (CheckBox1.Checked)
 			{
-				System.Random rnd = random;
 				// Next(0, 5) returns 0–4. The upper bound is exclusive.
-				TextBox15.Text = rnd.Next(0, 5).ToString();
+				TextBox15.Text = random.Next(0, 5).ToString();
 			}
 			if (CheckBox1.Checked)
 			{
-				System.Random rnd = random;
-				TextBox22.Text = rnd.Next(0, 5).ToString();
+				TextBox22.Text = random.Next(0, 5).ToString();
 			}
 
             string path2 = "high.txt";
