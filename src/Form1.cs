@@ -2182,7 +2182,7 @@ namespace WindowsApplication15
 				// label would then grow without limit.
 				if (Label13.Height == 424)
 					Label13.Height = 370;
-				Label13.Height = (Label13.Height) + 6;
+				Label13.Height = Label13.Height + 6;
 				Label13.Text = "";
 				// Lane change to the left. Lanes are X = 32, 152 and 264. The flag is cleared as
 				// soon as one step is taken, so the second block below cannot move the car again
@@ -2307,7 +2307,7 @@ namespace WindowsApplication15
             // While the panel is open, the background buttons can change TextBox16 without the
             // file value overwriting it each tick. If back.txt is missing, Timer1 stops and the
             // form closes.
-            if ((Panel6.Location.Y == 500))
+            if (Panel6.Location.Y == 500)
             {
                 string path1back = "back.txt";
                 if (System.IO.File.Exists(path1back))
@@ -2327,13 +2327,13 @@ namespace WindowsApplication15
 			// background unchanged. A new Bitmap is loaded from the working directory on every
 			// tick in which one of these matches, and the one it replaces is disposed.
 			System.Drawing.Image oldBack = this.Panel4.BackgroundImage;
-			if ((TextBox16.Text == "0"))
+			if (TextBox16.Text == "0")
                 this.Panel4.BackgroundImage = new System.Drawing.Bitmap("standaard.jpg");
-			if ((TextBox16.Text == "1"))
+			if (TextBox16.Text == "1")
 				this.Panel4.BackgroundImage = new System.Drawing.Bitmap("donker.png");
-			if ((TextBox16.Text == "2"))
+			if (TextBox16.Text == "2")
 				this.Panel4.BackgroundImage = new System.Drawing.Bitmap("blauw.jpg");
-			if ((TextBox16.Text == "3"))
+			if (TextBox16.Text == "3")
 				this.Panel4.BackgroundImage = new System.Drawing.Bitmap("maatje zeshondert.jpg");
 			if (this.Panel4.BackgroundImage != oldBack)
 				oldBack.Dispose();
@@ -2576,7 +2576,7 @@ namespace WindowsApplication15
 		/// </summary>
 		private void Button24_Click(System.Object sender, System.EventArgs e)
 		{
-			if (!(CheckBox1.Checked))
+			if (!CheckBox1.Checked)
 			{
 				CheckBox1.Checked = true;
 				Button24.Text = "Stop";
@@ -2612,7 +2612,7 @@ namespace WindowsApplication15
 		{
 			if (CheckBox6.Checked)
 			{
-				if ((TextBox15.Text == "1"))
+				if (TextBox15.Text == "1")
 				{
 					this.Label15.Location = new System.Drawing.Point(32, -60);
 					CheckBox6.Checked = false;
@@ -2625,7 +2625,7 @@ namespace WindowsApplication15
 			
 			if (CheckBox7.Checked)
 			{
-				if ((TextBox15.Text == "2"))
+				if (TextBox15.Text == "2")
 				{
 					this.Label16.Location = new System.Drawing.Point(152, -60);
 					CheckBox7.Checked = false;
@@ -2635,7 +2635,7 @@ namespace WindowsApplication15
 			
 			if (CheckBox8.Checked)
 			{
-				if ((TextBox15.Text == "3"))
+				if (TextBox15.Text == "3")
 				{
 					this.Label17.Location = new System.Drawing.Point(264, -60);
 					CheckBox8.Checked = false;
@@ -2905,12 +2905,12 @@ namespace WindowsApplication15
         private void Form1_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
 
-            if ((e.KeyCode == ((System.Windows.Forms.Keys)(System.Windows.Forms.Keys.A))))
+            if (e.KeyCode == System.Windows.Forms.Keys.A)
             {
                 if (CheckBox1.Checked)
                     CheckBox2.Checked = true;
             }
-            if ((e.KeyCode == ((System.Windows.Forms.Keys)(System.Windows.Forms.Keys.D))))
+            if (e.KeyCode == System.Windows.Forms.Keys.D)
             {
                 if (CheckBox1.Checked)
                     CheckBox3.Checked = true;
