@@ -2053,10 +2053,10 @@ namespace WindowsApplication15
 			this.ClientSize = new System.Drawing.Size(418, 398);
 			Panel4.Size = new System.Drawing.Size(424, 400);
 
-            string path2 = "high.txt";
-            if (System.IO.File.Exists(path2))
+            string highPath = "high.txt";
+            if (System.IO.File.Exists(highPath))
                 {
-                    System.IO.StreamReader sr = new System.IO.StreamReader(path2);
+                    System.IO.StreamReader sr = new System.IO.StreamReader(highPath);
                     Label23.Text = sr.ReadToEnd();
                     sr.Close();
                 }
@@ -2065,10 +2065,10 @@ namespace WindowsApplication15
                     Microsoft.VisualBasic.Interaction.MsgBox("Unable to load the highscore.", Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
                 }
 
-            string path4 = "naam.txt";
-            if (System.IO.File.Exists(path4))
+            string namePath = "naam.txt";
+            if (System.IO.File.Exists(namePath))
             {
-                System.IO.StreamReader sr = new System.IO.StreamReader(path4);
+                System.IO.StreamReader sr = new System.IO.StreamReader(namePath);
                 this.TextBox1.Text = sr.ReadToEnd();
                 sr.Close();
             }
@@ -2101,10 +2101,10 @@ namespace WindowsApplication15
 			Timer3.Enabled = false;
 			this.Panel10.Location = new System.Drawing.Point(500, 500);
 
-            string path2 = "high.txt";
-            if (System.IO.File.Exists(path2))
+            string highPath = "high.txt";
+            if (System.IO.File.Exists(highPath))
             {
-                System.IO.StreamReader sr = new System.IO.StreamReader(path2);
+                System.IO.StreamReader sr = new System.IO.StreamReader(highPath);
                 this.Label25.Text = sr.ReadToEnd();
                 sr.Close();
             }
@@ -2116,10 +2116,10 @@ namespace WindowsApplication15
 
             // The name is saved only if naam.txt already exists. StreamWriter replaces its
             // contents.
-            string path4 = "naam.txt";
-            if (System.IO.File.Exists(path4))
+            string namePath = "naam.txt";
+            if (System.IO.File.Exists(namePath))
             {
-                System.IO.StreamWriter sw = new System.IO.StreamWriter(path4);
+                System.IO.StreamWriter sw = new System.IO.StreamWriter(namePath);
                 sw.Write(TextBox1.Text);
                 sw.Close();
             }
@@ -2148,10 +2148,10 @@ namespace WindowsApplication15
             // holder. A missing highname.txt stops Timer1, so that its ticks stack no more boxes
             // under the open one, shows a message box and, on the second check, closes the form.
             // The file must therefore exist before the form starts.
-            string path2 = "highname.txt";
-            if (System.IO.File.Exists(path2))
+            string highNamePath = "highname.txt";
+            if (System.IO.File.Exists(highNamePath))
             {
-                System.IO.StreamReader sr = new System.IO.StreamReader(path2);
+                System.IO.StreamReader sr = new System.IO.StreamReader(highNamePath);
                 this.Label36.Text = sr.ReadToEnd();
                 sr.Close();
             }
@@ -2162,9 +2162,9 @@ namespace WindowsApplication15
                 
             }
 
-            if (System.IO.File.Exists(path2))
+            if (System.IO.File.Exists(highNamePath))
             {
-                System.IO.StreamReader sr = new System.IO.StreamReader(path2);
+                System.IO.StreamReader sr = new System.IO.StreamReader(highNamePath);
                 this.Label38.Text = sr.ReadToEnd();
                 sr.Close();
             }
@@ -2309,10 +2309,10 @@ namespace WindowsApplication15
             // form closes.
             if (Panel6.Location.Y == 500)
             {
-                string path1back = "back.txt";
-                if (System.IO.File.Exists(path1back))
+                string backPath = "back.txt";
+                if (System.IO.File.Exists(backPath))
                 {
-                    System.IO.StreamReader srback = new System.IO.StreamReader(path1back);
+                    System.IO.StreamReader srback = new System.IO.StreamReader(backPath);
                     TextBox16.Text = srback.ReadToEnd();
                     srback.Close();
                 }
@@ -2425,10 +2425,10 @@ namespace WindowsApplication15
 		private void Button9_Click(System.Object sender, System.EventArgs e)
 		{
 			TextBox16.Text = "1";
-            string path1 = "back.txt";
-            if (System.IO.File.Exists(path1))
+            string backPath = "back.txt";
+            if (System.IO.File.Exists(backPath))
             {
-                System.IO.StreamWriter sw = new System.IO.StreamWriter(path1);
+                System.IO.StreamWriter sw = new System.IO.StreamWriter(backPath);
                 sw.Write(this.TextBox16.Text);
                 sw.Close();
             }
@@ -2443,10 +2443,10 @@ namespace WindowsApplication15
 		{
 			TextBox16.Text = "0";
 
-            string path1 = "back.txt";
-            if (System.IO.File.Exists(path1))
+            string backPath = "back.txt";
+            if (System.IO.File.Exists(backPath))
             {
-                System.IO.StreamWriter sw = new System.IO.StreamWriter(path1);
+                System.IO.StreamWriter sw = new System.IO.StreamWriter(backPath);
                 sw.Write(this.TextBox16.Text);
                 sw.Close();
             }
@@ -2503,10 +2503,10 @@ namespace WindowsApplication15
 
             // These file reads and writes run even when no name was entered. In that case the
             // empty name text is written to naam.txt if the file exists.
-            string path2 = "high.txt";
-            if (System.IO.File.Exists(path2))
+            string highPath = "high.txt";
+            if (System.IO.File.Exists(highPath))
             {
-                System.IO.StreamReader sr = new System.IO.StreamReader(path2);
+                System.IO.StreamReader sr = new System.IO.StreamReader(highPath);
                 this.Label23.Text = sr.ReadToEnd();
                 sr.Close();
             }
@@ -2516,10 +2516,10 @@ namespace WindowsApplication15
                
             }
 
-            string path4 = "naam.txt";
-            if (System.IO.File.Exists(path4))
+            string namePath = "naam.txt";
+            if (System.IO.File.Exists(namePath))
             {
-                System.IO.StreamWriter sw = new System.IO.StreamWriter(path4);
+                System.IO.StreamWriter sw = new System.IO.StreamWriter(namePath);
                 sw.Write(this.TextBox1.Text);
                 sw.Close();
             }
@@ -2653,8 +2653,8 @@ namespace WindowsApplication15
 				TextBox22.Text = random.Next(0, 5).ToString();
 			}
 
-            string path2 = "high.txt";
-            string path2name = "highname.txt";
+            string highPath = "high.txt";
+            string highNamePath = "highname.txt";
 
             if (Conversions.ToDouble(Label23.Text) + 1 < Conversions.ToDouble(Label18.Text) + 1)
             {
@@ -2662,9 +2662,9 @@ namespace WindowsApplication15
                 Label36.Text = TextBox1.Text;
                 // A save only happens if high.txt already exists. StreamWriter then overwrites the
                 // whole file with the new score. A missing file leaves the record on screen only.
-                if (System.IO.File.Exists(path2))
+                if (System.IO.File.Exists(highPath))
                 {
-                    System.IO.StreamWriter sw = new System.IO.StreamWriter(path2);
+                    System.IO.StreamWriter sw = new System.IO.StreamWriter(highPath);
                     sw.Write(Label18.Text);
                     sw.Close();
                 }
@@ -2676,9 +2676,9 @@ namespace WindowsApplication15
 
                 // The record label is reloaded from the file, so what is shown is what was saved.
                 // If high.txt is missing here, the form closes.
-                if (System.IO.File.Exists(path2))
+                if (System.IO.File.Exists(highPath))
                 {
-                    System.IO.StreamReader sr = new System.IO.StreamReader(path2);
+                    System.IO.StreamReader sr = new System.IO.StreamReader(highPath);
                     Label23.Text = sr.ReadToEnd();
                     sr.Close();
                 }
@@ -2692,9 +2692,9 @@ namespace WindowsApplication15
 
                 // The holder name is saved and read back in the same way as the score. A missing
                 // highname.txt keeps only the in-memory name.
-                if (System.IO.File.Exists(path2name))
+                if (System.IO.File.Exists(highNamePath))
                 {
-                    System.IO.StreamWriter sw = new System.IO.StreamWriter(path2name);
+                    System.IO.StreamWriter sw = new System.IO.StreamWriter(highNamePath);
                     sw.Write(TextBox1.Text);
                     sw.Close();
                 }
@@ -2703,9 +2703,9 @@ namespace WindowsApplication15
                     Microsoft.VisualBasic.Interaction.MsgBox("Unable to save name.", Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
                 }
 
-                if (System.IO.File.Exists(path2name))
+                if (System.IO.File.Exists(highNamePath))
                 {
-                    System.IO.StreamReader sr = new System.IO.StreamReader(path2name);
+                    System.IO.StreamReader sr = new System.IO.StreamReader(highNamePath);
                     this.Label36.Text = sr.ReadToEnd();
                     sr.Close();
                 }
@@ -2744,10 +2744,10 @@ namespace WindowsApplication15
 		private void Button27_Click(System.Object sender, System.EventArgs e)
 		{
 			TextBox16.Text = "2";
-            string path1 = "back.txt";
-            if (System.IO.File.Exists(path1))
+            string backPath = "back.txt";
+            if (System.IO.File.Exists(backPath))
             {
-                System.IO.StreamWriter sw = new System.IO.StreamWriter(path1);
+                System.IO.StreamWriter sw = new System.IO.StreamWriter(backPath);
                 sw.Write(this.TextBox16.Text);
                 sw.Close();
             }
@@ -2761,10 +2761,10 @@ namespace WindowsApplication15
 		private void Button28_Click(System.Object sender, System.EventArgs e)
 		{
 			TextBox16.Text = "3";
-            string path1 = "back.txt";
-            if (System.IO.File.Exists(path1))
+            string backPath = "back.txt";
+            if (System.IO.File.Exists(backPath))
             {
-                System.IO.StreamWriter sw = new System.IO.StreamWriter(path1);
+                System.IO.StreamWriter sw = new System.IO.StreamWriter(backPath);
                 sw.Write(this.TextBox16.Text);
                 sw.Close();
             }
@@ -2842,10 +2842,10 @@ namespace WindowsApplication15
 		/// </summary>
 		private void TabPage5_Click(System.Object sender, System.EventArgs e)
 		{
-            string path2 = "high.txt";
-            if (System.IO.File.Exists(path2))
+            string highPath = "high.txt";
+            if (System.IO.File.Exists(highPath))
             {
-                System.IO.StreamReader sr = new System.IO.StreamReader(path2);
+                System.IO.StreamReader sr = new System.IO.StreamReader(highPath);
                 Label25.Text = sr.ReadToEnd();
                 sr.Close();
             }
@@ -2883,10 +2883,10 @@ namespace WindowsApplication15
 			Timer3.Enabled = false;
 			this.Panel10.Location = new System.Drawing.Point(500, 500);
 
-            string path2 = "high.txt";
-            if (System.IO.File.Exists(path2))
+            string highPath = "high.txt";
+            if (System.IO.File.Exists(highPath))
             {
-                System.IO.StreamReader sr = new System.IO.StreamReader(path2);
+                System.IO.StreamReader sr = new System.IO.StreamReader(highPath);
                 this.Label25.Text = sr.ReadToEnd();
                 sr.Close();
             }
@@ -2924,10 +2924,10 @@ namespace WindowsApplication15
         private void Button32_Click(System.Object sender, System.EventArgs e)
         {
 
-            string path2 = "high.txt";
-            if (System.IO.File.Exists(path2))
+            string highPath = "high.txt";
+            if (System.IO.File.Exists(highPath))
             {
-                System.IO.StreamWriter sw = new System.IO.StreamWriter(path2);
+                System.IO.StreamWriter sw = new System.IO.StreamWriter(highPath);
                 sw.Write(0d);
                 sw.Close();
             }
@@ -2937,9 +2937,9 @@ namespace WindowsApplication15
 
             }
 
-            if (System.IO.File.Exists(path2))
+            if (System.IO.File.Exists(highPath))
             {
-                System.IO.StreamReader sr = new System.IO.StreamReader(path2);
+                System.IO.StreamReader sr = new System.IO.StreamReader(highPath);
                 this.Label25.Text = sr.ReadToEnd();
                 sr.Close();
             }
@@ -2950,10 +2950,10 @@ namespace WindowsApplication15
 
             }
 
-            string path3 = "highname.txt";
-            if (System.IO.File.Exists(path3))
+            string highNamePath = "highname.txt";
+            if (System.IO.File.Exists(highNamePath))
             {
-                System.IO.StreamWriter sw = new System.IO.StreamWriter(path3);
+                System.IO.StreamWriter sw = new System.IO.StreamWriter(highNamePath);
                 sw.Write("...");
                 sw.Close();
             }
@@ -2963,9 +2963,9 @@ namespace WindowsApplication15
 
             }
 
-            if (System.IO.File.Exists(path3))
+            if (System.IO.File.Exists(highNamePath))
             {
-                System.IO.StreamReader sr = new System.IO.StreamReader(path3);
+                System.IO.StreamReader sr = new System.IO.StreamReader(highNamePath);
                 this.Label38.Text = sr.ReadToEnd();
                 sr.Close();
             }
